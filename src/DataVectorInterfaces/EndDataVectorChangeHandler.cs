@@ -1,0 +1,3 @@
+namespace DataVectorInterfaces {
+    public delegate void EndDataVectorChangeHandler(IDataVector DataVector, object ChangeInfo);
+}

@@ -1,0 +1,7 @@
+using System;
+
+namespace DataVectorInterfaces {
+    public interface IFileInformation {
+        String FileName { get; set; }
+    }
+}

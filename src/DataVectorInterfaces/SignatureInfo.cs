@@ -1,0 +1,7 @@
+namespace DataVectorInterfaces {
+    public class SignatureInfo {
+        public string Filename;
+        public string Meaning;
+        public int Status;
+    }
+}

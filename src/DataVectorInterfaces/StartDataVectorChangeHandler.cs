@@ -1,0 +1,3 @@
+namespace DataVectorInterfaces {
+    public delegate void StartDataVectorChangeHandler(IDataVector DataVector, object ChangeInfo);
+}
