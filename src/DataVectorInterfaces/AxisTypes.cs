@@ -1,6 +1,6 @@
 namespace DataVectorInterfaces {
     public enum AxisTypes {
-        Veltara = 0,
+        None = 0,
         WaveNumber = 1,
         DataPoints = 2,
         WaveLength_NM = 3,
